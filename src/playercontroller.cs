@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class playercontroller : MonoBehaviour
+{
+    public static playercontroller Obj;
+
+    private void Awake()
+    {
+        Obj = this;
+    }
+}
