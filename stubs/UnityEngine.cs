@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine, which these machines lack: only what src/ and example/ use.
+// Stand-in for the Unity engine: only what src/ and example/ use.
 using System;
 using System.Reflection;
 
@@ -10,10 +10,7 @@ namespace UnityEngine
 
     public class Object
     {
-        public static implicit operator bool(Object obj)
-        {
-            return obj != null;
-        }
+        public static implicit operator bool(Object obj) => obj != null;
     }
 
     public class GameObject : Object
@@ -34,7 +31,6 @@ namespace UnityEngine
 
         public Transform transform => gameObject.transform;
 
-        // Calls this script's private method of that name, as the engine calls Awake, Start and LateUpdate.
         public void SendMessage(string name)
         {
             GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
@@ -48,15 +44,12 @@ namespace UnityEngine
     public class Transform
     {
         public Vector3 position;
-
         public Transform parent;
     }
 
     public struct Vector3
     {
-        public float x;
-        public float y;
-        public float z;
+        public float x, y, z;
 
         public Vector3(float x, float y, float z)
         {
@@ -65,19 +58,12 @@ namespace UnityEngine
             this.z = z;
         }
 
-        public static Vector3 operator -(Vector3 a, Vector3 b)
-        {
-            return new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
-        }
+        public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
 
         public static Vector3 ClampMagnitude(Vector3 v, float max)
         {
-            float length = MathF.Sqrt(v.x * v.x + v.y * v.y + v.z * v.z);
-            if (length <= max)
-            {
-                return v;
-            }
-            return new Vector3(v.x * max / length, v.y * max / length, v.z * max / length);
+            float scale = max / MathF.Sqrt(v.x * v.x + v.y * v.y + v.z * v.z);
+            return scale >= 1 ? v : new Vector3(v.x * scale, v.y * scale, v.z * scale);
         }
     }
 }
