@@ -18,7 +18,7 @@ public class CheckMapobject : MonoBehaviour
     private void Start()
     {
         Iconobj.transform.position = base.transform.position;
-        if ((bool)playercontroller.Obj)
+        if (playercontroller.Obj)
         {
             Playerobj = playercontroller.Obj.gameObject;
         }
