@@ -17,7 +17,7 @@ public class CheckMapobject : MonoBehaviour
 
     private void Start()
     {
-        Iconobj.transform.position = base.transform.position;
+        Iconobj.transform.position = transform.position;
         if (playercontroller.Obj)
         {
             Playerobj = playercontroller.Obj.gameObject;
@@ -29,7 +29,7 @@ public class CheckMapobject : MonoBehaviour
     {
         if (!DontChecknow)
         {
-            playerpos = Playerobj.transform.position - base.transform.position;
+            playerpos = Playerobj.transform.position - transform.position;
             newpos = Vector3.ClampMagnitude(playerpos, 50f);
             // Icon sits on the object within 50 units; an object 80 units away puts the icon 50
             // units from the player, toward it.
